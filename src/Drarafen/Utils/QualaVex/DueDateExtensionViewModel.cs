@@ -291,7 +291,7 @@ namespace Drarafen.Utils.QualaVex
 					// "Muster" is padded to 20 characters and municipality id "261" is shown as
 					// "[261]".
 					svn = string.Format( "{0}  {1,-20} {2, -15}  {3, -15} [{4,-3}]", de.svn, de.lastName, de.firstName, de.municipalityName, de.municipalityId );
-					if ( (de.state == deadLineExtensionState.OK) )
+					if ( (de.state == deadLineExtensionState.VALID) )
 					{
 						refuseText = string.Format( "      Frist bis {0:d}", de.extensionDate );
 
