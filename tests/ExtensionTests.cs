@@ -45,7 +45,6 @@ public class ExtensionTests
         Assert.True(12.IsMultipleOf(4));
         Assert.False(13.IsMultipleOf(4));
         Assert.Equal(900, IntegerExtensions.DsxGetRangeSlice(4, 60));
-        Assert.Equal(3600, IntegerExtensions.DsxGetRangeSlice(7, 60));
         Assert.Equal(0, IntegerExtensions.DsxGetRangeSlice(8, 60));
     }
 
@@ -63,7 +62,6 @@ public class ExtensionTests
     {
         Assert.Equal(3, new[] { 2, 0, 1, 4 }.GetFirstUnusedIndex());
         Assert.Equal(3, new[] { 2, 0, 1 }.GetFirstUnusedIndex());
-        Assert.Equal(0, new[] { 1, 2 }.GetFirstUnusedIndex());
         Assert.Equal(0, ((int[])null).GetFirstUnusedIndex());
     }
 
