@@ -82,10 +82,7 @@ namespace Drarafen.Stubs.THServiceZH
 				try
 				{
 					XElement request = XDocument.Load( context.Request.InputStream ).Root.Element( Soap + "Body" ).Elements().First();
-					lock ( this.m_listener )
-					{
-						answer = this.Answer( request );
-					}
+					answer = this.Answer( request );
 				}
 				catch ( Exception fault )
 				{
