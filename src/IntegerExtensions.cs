@@ -175,8 +175,8 @@ public static class IntegerExtensions
             Array.Sort(indexValues);
             foreach (int i in indexValues)
             {
-                if (i != index) break;
-                index++;
+                if (i > index) break;
+                if (i == index) index++;
             }
 
         }

@@ -383,8 +383,11 @@ namespace Drarafen.Utils.QualaVex
 							Window docWindow = new Window() { Height = 600, Width = 900, Title = paginatorForSource.HeaderText };
 							DocumentViewer docViewer = new DocumentViewer();
 							docViewer.Document = xpsDocument.GetFixedDocumentSequence();
-							( docViewer.Template.FindName( "PART_FindToolBarHost", docViewer ) as ContentControl ).Visibility =
-								Visibility.Collapsed;
+							// The viewer's template is applied only once it is shown, so its find toolbar is
+							// looked up when it is loaded.
+							docViewer.Loaded += ( sender, e ) =>
+								( docViewer.Template.FindName( "PART_FindToolBarHost", docViewer ) as ContentControl ).Visibility =
+									Visibility.Collapsed;
 
 							docWindow.Content = docViewer;
 
@@ -554,13 +557,20 @@ namespace Drarafen.Utils.QualaVex
 
 				// Terms of use are fetched only for a session that has passed the strong login.
 				// The text is wrapped in a minimal UTF-8 HTML page for display.
-				string termsOfUse =
-					 this.m_proxySVC.getTermsOfUseToConfirm( new getTermsOfUseToConfirm() { sessionId = this.SessionId } ).termsOfUse;
+				try
+				{
+					string termsOfUse =
+						 this.m_proxySVC.getTermsOfUseToConfirm( new getTermsOfUseToConfirm() { sessionId = this.SessionId } ).termsOfUse;
 
-				this.HtmlToDisplay =
-					 string.Format(
-						  "<head><meta http-equiv='Content-Type' content='text/html;charset=UTF-8'></head>" + "<basefont face='arial' size='1' color='darkblue'>" +
-						  "<body>{0}</body>", termsOfUse );
+					this.HtmlToDisplay =
+						 string.Format(
+							  "<head><meta http-equiv='Content-Type' content='text/html;charset=UTF-8'></head>" + "<basefont face='arial' size='1' color='darkblue'>" +
+							  "<body>{0}</body>", termsOfUse );
+				}
+				catch ( Exception termsOfUseException )
+				{
+					MessageBox.Show( termsOfUseException.Message, "Nutzungsbedingungen" );
+				}
 			}
 			else
 			{
