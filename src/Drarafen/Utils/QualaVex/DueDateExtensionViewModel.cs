@@ -482,9 +482,8 @@ namespace Drarafen.Utils.QualaVex
 		/// </summary>
 		private static void SetSecurityProtocol()
 		{
-			// TLS 1.1 (768) and TLS 1.2 (3072) have no named members in the .NET 4.0 enumeration
 			System.Net.ServicePointManager.SecurityProtocol =
-				System.Net.SecurityProtocolType.Tls | (System.Net.SecurityProtocolType)768 | (System.Net.SecurityProtocolType)3072;
+				System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
 		}
 
 		private void LoginWeak( string userName, string passWord )
