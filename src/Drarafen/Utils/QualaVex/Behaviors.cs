@@ -25,8 +25,6 @@ namespace Drarafen.Utils.QualaVex
 
         public void ExtendTaxDueDates(string listCustomers, out string svnList)
         {
-            string result = string.Empty;
-
             DueDateExtensionViewModel mvm = new DueDateExtensionViewModel();
             mvm.DueDateDemandingInput = listCustomers ?? string.Empty;
 
@@ -36,9 +34,7 @@ namespace Drarafen.Utils.QualaVex
 
             mvm.Logout();
             // The output is read only after the dialog has closed and Logout has run.
-            result = mvm.DueDateExtendedOutput;
-
-            svnList = result;
+            svnList = mvm.DueDateExtendedOutput;
         }
 	}
 }

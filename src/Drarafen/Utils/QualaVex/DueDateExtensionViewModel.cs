@@ -457,23 +457,17 @@ namespace Drarafen.Utils.QualaVex
 			PasswordBox pwdBox = param as PasswordBox;
 			// The PasswordBox is passed as the parameter because its password is not bindable. The
 			// command is enabled only before any login and only when both fields are filled.
-			Boolean canExecute = (pwdBox != null) && (this.NeedLogin && (this.UserName.Length > 0) && (pwdBox.Password.Length > 0));
-
-			return canExecute;
+			return (pwdBox != null) && (this.NeedLogin && (this.UserName.Length > 0) && (pwdBox.Password.Length > 0));
 		}
 
 		private bool CanExecuteLoginStrong( object param )
 		{
-			Boolean canExecute = this.NeedApproval && (this.TanCode.Length > 0);
-
-			return canExecute;
+			return this.NeedApproval && (this.TanCode.Length > 0);
 		}
 
 		private bool CanExecuteRunExtension( object param )
 		{
-			Boolean canExecute = this.HasSession;
-
-			return canExecute;
+			return this.HasSession;
 		}
 
 		/// <summary>
@@ -585,8 +579,7 @@ namespace Drarafen.Utils.QualaVex
 
 		public void UploadData()
 		{
-			string extensionListAsCSV = this.m_dueDateUploadString;
-			byte[] extensionListAsBytes = Encoding.UTF8.GetBytes( extensionListAsCSV );
+			byte[] extensionListAsBytes = Encoding.UTF8.GetBytes( this.m_dueDateUploadString );
 			try
 			{
 				submitDeadlineExtensionsAsCSVResponse resultData =
