@@ -31,12 +31,12 @@ namespace Drarafen.Utils.QualaVex
         static void OnHtmlChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             WebBrowser wb = d as WebBrowser;
-            string new_ = e.NewValue as string;
+            string html = e.NewValue as string;
             // Null or empty values do not navigate, so clearing the property leaves the last page
             // shown; targets that are not a WebBrowser are ignored.
-            if (null != wb && !String.IsNullOrEmpty(new_))
+            if (null != wb && !String.IsNullOrEmpty(html))
             {
-                wb.NavigateToString(new_);
+                wb.NavigateToString(html);
             }
         }
     }

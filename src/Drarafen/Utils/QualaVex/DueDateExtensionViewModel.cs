@@ -240,14 +240,14 @@ namespace Drarafen.Utils.QualaVex
 			{
 				List<string> extendedList = new List<string>();
 
-				foreach ( string extdend in this.m_dueDateExtendedList )
+				foreach ( string extended in this.m_dueDateExtendedList )
 				{
 					// Each row starts with the 13-character SVN (see the format in
 					// ProcessOutputData), so the first 13 characters are the SVN. The length check
 					// keeps Substring from throwing on short rows.
-					if ( extdend.Length > 13 )
+					if ( extended.Length > 13 )
 					{
-						extendedList.Add( extdend.Substring( 0, 13 ) );
+						extendedList.Add( extended.Substring( 0, 13 ) );
 					}
 				}
 
@@ -275,8 +275,8 @@ namespace Drarafen.Utils.QualaVex
 			deadlineExtensionData[] deList = resultData.DeadLineExtensionSubmitResult.deadlineExtensionData;
 
 			deadlineExtensionData de = null;
-			string svn = null;
-			string refuseText = null;
+			string personColumns = null;
+			string stateText = null;
 			string row = null;
 
 			List<string> resultMessages = new List<string>();
@@ -290,12 +290,12 @@ namespace Drarafen.Utils.QualaVex
 					// Fixed-width columns keep the printed rows aligned. For example, last name
 					// "Muster" is padded to 20 characters and municipality id "261" is shown as
 					// "[261]".
-					svn = string.Format( "{0}  {1,-20} {2, -15}  {3, -15} [{4,-3}]", de.svn, de.lastName, de.firstName, de.municipalityName, de.municipalityId );
+					personColumns = string.Format( "{0}  {1,-20} {2, -15}  {3, -15} [{4,-3}]", de.svn, de.lastName, de.firstName, de.municipalityName, de.municipalityId );
 					if ( (de.state == deadLineExtensionState.VALID) )
 					{
-						refuseText = string.Format( "      Frist bis {0:d}", de.extensionDate );
+						stateText = string.Format( "      Frist bis {0:d}", de.extensionDate );
 
-						row = string.Format( "{0}   {1}", svn, refuseText );
+						row = string.Format( "{0}   {1}", personColumns, stateText );
 
 						this.m_dueDateExtendedList.Add( row );
 					}
@@ -304,30 +304,30 @@ namespace Drarafen.Utils.QualaVex
 						switch ( de.state )
 						{
 							case deadLineExtensionState.INVALID_MUNICIPALITY_ID:
-								refuseText = MSG_INVALID_MUNICIPALITY_ID;
+								stateText = MSG_INVALID_MUNICIPALITY_ID;
 								break;
 							case deadLineExtensionState.INVALID_SVN:
-								refuseText = MSG_INVALID_SVN;
+								stateText = MSG_INVALID_SVN;
 								break;
 							case deadLineExtensionState.SVN_NOT_IN_ZH:
-								refuseText = MSG_SVN_NOT_IN_ZH;
+								stateText = MSG_SVN_NOT_IN_ZH;
 								break;
 							case deadLineExtensionState.MISSING_REQUIRED_FIELD:
-								refuseText = MSG_MISSING_REQUIRED_FIELD;
+								stateText = MSG_MISSING_REQUIRED_FIELD;
 								break;
 							case deadLineExtensionState.FIELD_TOO_LONG:
-								refuseText = MSG_FIELD_TOO_LONG;
+								stateText = MSG_FIELD_TOO_LONG;
 								break;
 							case deadLineExtensionState.DUPLICATE_SVN_FOR_TAXPERIOD:
-								refuseText = MSG_DUPLICATE_SVN_FOR_TAXPERIOD;
+								stateText = MSG_DUPLICATE_SVN_FOR_TAXPERIOD;
 								break;
 							case deadLineExtensionState.INVALID_PID:
-								refuseText = MSG_INVALID_PID;
+								stateText = MSG_INVALID_PID;
 								break;
 						}
 
 						// Refused rows use " > " where extended rows use the date text.
-						row = string.Format( "{0} > {1}", svn, refuseText );
+						row = string.Format( "{0} > {1}", personColumns, stateText );
 
 						this.m_dueDateRefusedList.Add( row );
 					}
